@@ -15,14 +15,11 @@ public class UnityAdsExample : MonoBehaviour
 	// Initialize the Ads service:
 	void Start()
 	{
-		string _gameId = null;
-		_gameId = androidGameId;
-
 		// Skipped when ads are unsupported or already initialized, so running this Start again
 		// never re-initializes.
 		if ( Advertisement.isSupported && !Advertisement.isInitialized )
 		{
-			Advertisement.Initialize( _gameId, testMode );
+			Advertisement.Initialize( androidGameId, testMode );
 		}
 	}
 }
